@@ -12,7 +12,6 @@ public class FacebookHandler : MonoBehaviour
 	static string imageLink;
 	static string imageCaption;
 	
-	static InitDelegate ao;
     // Awake function from Unity's MonoBehavior
     void Awake()
     {
