@@ -22,10 +22,9 @@ public class FacebookHandler : MonoBehaviour
 		else
 		{
 			//Handle FB.Init
-			InitDelegate idel = delegate() {
+			FB.Init(delegate() {
 				FB.ActivateApp();
-			};
-			FB.Init(idel, null, null);
+			}, null, null);
 		}
     }
 	
@@ -52,9 +51,7 @@ public class FacebookHandler : MonoBehaviour
 		imageLink = link;
 		imageCaption = caption;
 		
-		List<string> __loginPermission = new List<string>();
-		__loginPermission.Add("publish_actions");
-		FB.LogInWithPublishPermissions(__loginPermission, FBLoginForPublishPermissionsCallBack);
+		FB.LogInWithPublishPermissions(new List<string> { "publish_actions" }, FBLoginForPublishPermissionsCallBack);
 
     }
 	
